@@ -1,0 +1,204 @@
+#pragma warning disable 1591
+
+namespace Cyvonia.Common.Sms.SyvoZa {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4918")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CustomBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
+    public partial class SOAP12 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        public event GetMessagesByRecipientIdCompletedEventHandler GetMessagesByRecipientIdCompleted;
+
+        public event GetMessagesByRecipientIdInXMLCompletedEventHandler GetMessagesByRecipientIdInXMLCompleted;
+
+        public event GetMessagesByRecipientIdInJsonCompletedEventHandler GetMessagesByRecipientIdInJsonCompleted;
+
+        public event GetMessageByIdCompletedEventHandler GetMessageByIdCompleted;
+
+        public event GetMessageByIdInXMLCompletedEventHandler GetMessageByIdInXMLCompleted;
+
+        public event GetMessageByIdInJsonCompletedEventHandler GetMessageByIdInJsonCompleted;
+
+        public event GetMessagesByMobileNumberCompletedEventHandler GetMessagesByMobileNumberCompleted;
+
+        public event GetMessagesByMobileNumberInXMLCompletedEventHandler GetMessagesByMobileNumberInXMLCompleted;
+
+        public event GetMessagesByMobileNumberInJsonCompletedEventHandler GetMessagesByMobileNumberInJsonCompleted;
+
+        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
+
+        public event GetAllMessagesInXMLCompletedEventHandler GetAllMessagesInXMLCompleted;
+
+        public event GetAllMessagesInJsonCompletedEventHandler GetAllMessagesInJsonCompleted;
+
+        public event GetAllMessagesWithinTheLast24HoursCompletedEventHandler GetAllMessagesWithinTheLast24HoursCompleted;
+
+        public event GetAllMessagesWithinTheLast24HoursInXMLCompletedEventHandler GetAllMessagesWithinTheLast24HoursInXMLCompleted;
+
+        public event GetAllMessagesWithinTheLast24HoursInJsonCompletedEventHandler GetAllMessagesWithinTheLast24HoursInJsonCompleted;
+
+        public event GetAllMessagesWithinTheLast48HoursCompletedEventHandler GetAllMessagesWithinTheLast48HoursCompleted;
+
+        public event GetAllMessagesWithinTheLast48HoursInXMLCompletedEventHandler GetAllMessagesWithinTheLast48HoursInXMLCompleted;
+
+        public event GetAllMessagesWithinTheLast48HoursInJsonCompletedEventHandler GetAllMessagesWithinTheLast48HoursInJsonCompleted;
+
+        public event GetAllMessagesWithinTheLast7DaysCompletedEventHandler GetAllMessagesWithinTheLast7DaysCompleted;
+
+        public event GetAllMessagesWithinTheLast7DaysInXMLCompletedEventHandler GetAllMessagesWithinTheLast7DaysInXMLCompleted;
+
+        public event GetAllMessagesWithinTheLast7DaysInJsonCompletedEventHandler GetAllMessagesWithinTheLast7DaysInJsonCompleted;
+
+        public event GetAllMessagesWithinTheLast3MonthsCompletedEventHandler GetAllMessagesWithinTheLast3MonthsCompleted;
+
+        public event GetAllMessagesWithinTheLast3MonthsInXMLCompletedEventHandler GetAllMessagesWithinTheLast3MonthsInXMLCompleted;
+
+        public event GetAllMessagesWithinTheLast3MonthsInJsonCompletedEventHandler GetAllMessagesWithinTheLast3MonthsInJsonCompleted;
+
+        public event GetAllMessagesWithinTheLast6MonthsCompletedEventHandler GetAllMessagesWithinTheLast6MonthsCompleted;
+
+        public event GetAllMessagesWithinTheLast6MonthsInXMLCompletedEventHandler GetAllMessagesWithinTheLast6MonthsInXMLCompleted;
+
+        public event GetAllMessagesWithinTheLast6MonthsInJsonCompletedEventHandler GetAllMessagesWithinTheLast6MonthsInJsonCompleted;
+
+        public event GetAllSuccessfulMessagesCompletedEventHandler GetAllSuccessfulMessagesCompleted;
+
+        public event IsLicenseKeyValidCompletedEventHandler IsLicenseKeyValidCompleted;
+
+        public event IsUsernameAndPasswordValidCompletedEventHandler IsUsernameAndPasswordValidCompleted;
+
+        public event GetLicenseDetailsCompletedEventHandler GetLicenseDetailsCompleted;
+
+        public event NoOfCreditsAvailableCompletedEventHandler NoOfCreditsAvailableCompleted;
+
+        public event AddDepartmentCompletedEventHandler AddDepartmentCompleted;
+
+        public event UpdateDepartmentCompletedEventHandler UpdateDepartmentCompleted;
+
+        public event GetDepartmentRolesCompletedEventHandler GetDepartmentRolesCompleted;
+
+        public event GetDepartmentRolesInXMLCompletedEventHandler GetDepartmentRolesInXMLCompleted;
+
+        public event GetDepartmentRolesInJsonCompletedEventHandler GetDepartmentRolesInJsonCompleted;
+
+        public event DeleteDepartmentByIdCompletedEventHandler DeleteDepartmentByIdCompleted;
+
+        public event DeleteDepartmentByNameCompletedEventHandler DeleteDepartmentByNameCompleted;
+
+        public event GetAllDepartmentsCompletedEventHandler GetAllDepartmentsCompleted;
+
+        public event GetAllDepartmentsInXMLCompletedEventHandler GetAllDepartmentsInXMLCompleted;
+
+        public event GetAllDepartmentsInJsonCompletedEventHandler GetAllDepartmentsInJsonCompleted;
+
+        public event GetDepartmentByIdCompletedEventHandler GetDepartmentByIdCompleted;
+
+        public event GetDepartmentByIdInXMLCompletedEventHandler GetDepartmentByIdInXMLCompleted;
+
+        public event GetDepartmentByIdInJsonCompletedEventHandler GetDepartmentByIdInJsonCompleted;
+
+        public event GetDepartmentByNameCompletedEventHandler GetDepartmentByNameCompleted;
+
+        public event GetDepartmentByNameInXMLCompletedEventHandler GetDepartmentByNameInXMLCompleted;
+
+        public event GetDepartmentByNameInJsonCompletedEventHandler GetDepartmentByNameInJsonCompleted;
+
+        public event SendTextMessageCompletedEventHandler SendTextMessageCompleted;
+
+        public event SendTextMessageWithPIDCompletedEventHandler SendTextMessageWithPIDCompleted;
+
+        public event SendTextMessageWithDynamicHeaderCompletedEventHandler SendTextMessageWithDynamicHeaderCompleted;
+
+        public event SendTextMessageWithCustomNumberCompletedEventHandler SendTextMessageWithCustomNumberCompleted;
+
+        public event SendMultipleTextMessagesCompletedEventHandler SendMultipleTextMessagesCompleted;
+
+        public event SendMultipleTextMessagesWithPIDCompletedEventHandler SendMultipleTextMessagesWithPIDCompleted;
+
+        public event SendMultipleTextMessagesWithDynamicHeaderCompletedEventHandler SendMultipleTextMessagesWithDynamicHeaderCompleted;
+
+        public event SendMultipleTextMessagesWithCustomNumberCompletedEventHandler SendMultipleTextMessagesWithCustomNumberCompleted;
+
+        public event SendPictureMessageCompletedEventHandler SendPictureMessageCompleted;
+
+        public event SendPictureMessageWithPIDCompletedEventHandler SendPictureMessageWithPIDCompleted;
+
+        public event SendPictureMessageWithDynamicHeaderCompletedEventHandler SendPictureMessageWithDynamicHeaderCompleted;
+
+        public event SendPictureMessageWithCustomNumberCompletedEventHandler SendPictureMessageWithCustomNumberCompleted;
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://api.messaging.example/2009/06/SoapServiceContract/GetSubscriberGroupByIdInXML" +
+            "", RequestNamespace="https://api.messaging.example/2009/06/", ResponseNamespace="https://api.messaging.example/2009/06/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSubscriberGroupByIdInXML(string username, string password, string licenseKey, int groupId) {
+            object[] results = this.Invoke("GetSubscriberGroupByIdInXML", new object[] {
+                        username,
+                        password,
+                        licenseKey,
+                        groupId});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        public void GetSubscriberGroupByIdInXMLAsync(string username, string password, string licenseKey, int groupId) {
+            this.GetSubscriberGroupByIdInXMLAsync(username, password, licenseKey, groupId, null);
+        }
+
+        /// <remarks/>
+        public void GetSubscriberGroupByIdInXMLAsync(string username, string password, string licenseKey, int groupId, object userState) {
+            if ((this.GetSubscriberGroupByIdInXMLOperationCompleted == null)) {
+                this.GetSubscriberGroupByIdInXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSubscriberGroupByIdInXMLOperationCompleted);
+            }
+            this.InvokeAsync("GetSubscriberGroupByIdInXML", new object[] {
+                        username,
+                        password,
+                        licenseKey,
+                        groupId}, this.GetSubscriberGroupByIdInXMLOperationCompleted, userState);
+        }
+
+        private void OnGetSubscriberGroupByIdInXMLOperationCompleted(object arg) {
+            if ((this.GetSubscriberGroupByIdInXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSubscriberGroupByIdInXMLCompleted(this, new GetSubscriberGroupByIdInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://api.messaging.example/2009/06/SoapServiceContract/GetSubscriberGroupByIdInJson" +
+            "", RequestNamespace="https://api.messaging.example/2009/06/", ResponseNamespace="https://api.messaging.example/2009/06/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSubscriberGroupByIdInJson(string username, string password, string licenseKey, int groupId) {
+            object[] results = this.Invoke("GetSubscriberGroupByIdInJson", new object[] {
+                        username,
+                        password,
+                        licenseKey,
+                        groupId});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        public void GetSubscriberGroupByIdInJsonAsync(string username, string password, string licenseKey, int groupId) {
+            this.GetSubscriberGroupByIdInJsonAsync(username, password, licenseKey, groupId, null);
+        }
+
+        /// <remarks/>
+        public void GetSubscriberGroupByIdInJsonAsync(string username, string password, string licenseKey, int groupId, object userState) {
+            if ((this.GetSubscriberGroupByIdInJsonOperationCompleted == null)) {
+                this.GetSubscriberGroupByIdInJsonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSubscriberGroupByIdInJsonOperationCompleted);
+            }
+            this.InvokeAsync("GetSubscriberGroupByIdInJson", new object[] {
+                        username,
+                        password,
+                        licenseKey,
+                        groupId}, this.GetSubscriberGroupByIdInJsonOperationCompleted, userState);
+        }
+    }
+}
+
+#pragma warning restore 1591

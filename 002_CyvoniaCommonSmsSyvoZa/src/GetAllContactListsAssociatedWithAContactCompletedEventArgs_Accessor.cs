@@ -1,0 +1,73 @@
+namespace Cyvonia.Common.Sms.SyvoZa
+{
+    using global::Microsoft.VisualStudio.TestTools.UnitTesting;
+    using System;
+
+
+    [Shadowing("Cyvonia.Common.Sms.SyvoZa.GetAllContactListsAssociatedWithAContactCompletedEventArgs")]
+    public class GetAllContactListsAssociatedWithAContactCompletedEventArgs_Accessor : BaseShadow
+    {
+
+        #region Fields
+    
+        protected static PrivateType m_privateType;
+    
+        #endregion
+    
+        #region Constructors and Destructors
+        static GetAllContactListsAssociatedWithAContactCompletedEventArgs_Accessor()
+        {
+            m_privateType = new PrivateType("Cyvonia.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=db9f7a96a3d4aa7f", "Cyvonia.Common.Sms.SyvoZa.GetAllContactListsAssociatedWithAContactCompletedEventArgs");
+        }
+        public GetAllContactListsAssociatedWithAContactCompletedEventArgs_Accessor(PrivateObject targetInstance) : 
+                base(targetInstance)
+        {
+        }
+        #endregion
+        #region Properties
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+        #endregion
+    
+        #region Methods
+        public static GetAllContactListsAssociatedWithAContactCompletedEventArgs_Accessor AttachShadow(object value)
+        {
+            return new GetAllContactListsAssociatedWithAContactCompletedEventArgs_Accessor(new PrivateObject(value, m_privateType));
+        }
+
+        [Shadowing("Result")]
+        public ContactList1[] Result
+        {
+            [Shadowing("get_Result@0")]
+            get
+            {
+                Type[] types = new Type[0];
+                object[] paramters = new object[0];
+                return ((ContactList1[])(this.m_privateObject.Invoke("get_Result", types, paramters)));
+            }
+        }
+        [Shadowing("results")]
+        public object[] results
+        {
+            get
+            {
+                object value = this.m_privateObject.GetField("results");
+                if ((value == null))
+                {
+                    value = ((object[])(value));
+                }
+                return ((object[])(value));
+            }
+            set
+            {
+                this.m_privateObject.SetField("results", value);
+            }
+        }
+        #endregion
+    }
+}

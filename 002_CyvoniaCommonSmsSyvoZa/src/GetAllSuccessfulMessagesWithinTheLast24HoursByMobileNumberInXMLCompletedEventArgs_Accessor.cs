@@ -1,0 +1,76 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+namespace Cyvonia.Common.Sms.SyvoZa {
+    /// <summary>
+    ///Shadow Accessor for GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs
+    ///</summary>
+    [ShadowingAttribute(@"Cyvonia.Common.Sms.SyvoZa.GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs")]
+    public class GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs_Accessor
+               : BaseShadow {
+        
+        /// <summary>
+        ///Shadowed type
+        ///</summary>
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        /// <summary>
+        ///Initialize static fields
+        ///</summary>
+        static GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs_Accessor()
+                {
+            m_privateType = new PrivateType("Cyvonia.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=db9f7a96a3d" +
+                    "4aa7f", "Cyvonia.Common.Sms.SyvoZa.GetAllSuccessfulMessagesWithinTheLast24H" +
+                    "oursByMobileNumberInXMLCompletedEventArgs");
+        }
+        
+        /// <summary>
+        ///Accessor constructor
+        ///</summary>
+        public GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs_Accessor(
+            PrivateObject a) : 
+                base(a) {
+        }
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        ///static Attach method
+        ///</summary>
+        public static GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs_Accessor AttachShadow(
+            object a) {
+            return new GetAllSuccessfulMessagesWithinTheLast24HoursByMobileNumberInXMLCompletedEventArgs_Accessor(new PrivateObject(a, 
+                        m_privateType));
+        }
+        
+        [ShadowingAttribute(@"results")]
+        public object[] results {
+            get {
+                object @__results = this.m_privateObject.GetField("results");
+                if ((@__results == null)) {
+                    @__results = ((object[])(@__results));
+                }
+                return ((object[])(@__results));
+            }
+            set {
+                this.m_privateObject.SetField("results", ((object)(value)));
+            }
+        }
+        
+        [ShadowingAttribute(@"Result")]
+        public string Result {
+            [ShadowingAttribute(@"get_Result@0")]
+            get {
+                System.Type[] atypes = new System.Type[0];
+                object[] aobjs = new object[0];
+                object result = this.m_privateObject.Invoke("get_Result", atypes, aobjs);
+                return ((string)(result));
+            }
+        }
+    }
+}

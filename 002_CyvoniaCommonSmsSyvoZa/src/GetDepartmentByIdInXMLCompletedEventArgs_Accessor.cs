@@ -1,0 +1,93 @@
+namespace Cyvonia.Common.Sms.SyvoZa
+{
+    using System;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+
+    /// <summary>A base shadow Class for the GetDepartmentByIdInXMLCompletedEventArgs Class</summary>
+    [ShadowingAttribute(@"Cyvonia.Common.Sms.SyvoZa.GetDepartmentByIdInXMLCompletedEventArgs")]
+    public class GetDepartmentByIdInXMLCompletedEventArgs_Accessor : BaseShadow
+    {
+        #region Friend data
+
+        /// <summary>The private type that is being shadowed</summary>
+        protected static PrivateType m_privateType;
+
+        #endregion // Friend data
+
+        #region Constructor
+        /// <summary>Class constructor</summary>
+        static GetDepartmentByIdInXMLCompletedEventArgs_Accessor()
+        {
+            m_privateType = new PrivateType(@"Cyvonia.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=db9f7a96a3d4aa7f", @"Cyvonia.Common.Sms.SyvoZa.GetDepartmentByIdInXMLCompletedEventArgs");
+        }
+
+        /// <summary>A constructor that sets the instance that is being shadowed</summary>
+        /// <param name="someobject">The object/instance that is being shadowed</param>
+        public GetDepartmentByIdInXMLCompletedEventArgs_Accessor(PrivateObject someobject) : 
+                base(someobject)
+        {
+        }
+        #endregion // Constructors
+
+        #region public static PrivateType ShadowedType
+
+        /// <summary>The private type that is being shadowed</summary>
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+
+        #endregion // public static PrivateType ShadowedType
+
+        #region public static GetDepartmentByIdInXMLCompletedEventArgs_Accessor AttachShadow
+
+        /// <summary>Shadows/attaches an object so its internals can be accessed</summary>
+        /// <param name="actualObject">The object that should have its internals accessed</param>
+        /// <returns>An accessor class that can be used to access internal methods, fields etc.</returns>
+        public static GetDepartmentByIdInXMLCompletedEventArgs_Accessor AttachShadow(object actualObject)
+        {
+            return new GetDepartmentByIdInXMLCompletedEventArgs_Accessor(new PrivateObject(actualObject, m_privateType));
+        }
+
+        #endregion // public static GetDepartmentByIdInXMLCompletedEventArgs_Accessor AttachShadow
+
+        #region public string Result
+
+        /// <summary>The shadowed property Result</summary>
+        [ShadowingAttribute(@"Result")]
+        public string Result
+        {
+            [ShadowingAttribute(@"get_Result@0")]
+            get
+            {
+                Type[] trialTypeArray = new Type[0];
+                object[] trialParameterList = new object[0];
+                return (string)m_privateObject.Invoke(@"get_Result", trialTypeArray, trialParameterList);
+            }
+        }
+        #endregion // public string Result
+
+        #region public Object[] results
+
+        /// <summary>The shadowed field results</summary>
+        [ShadowingAttribute(@"results")]
+        public object[] results
+        {
+            get
+            {
+                object trialResult = m_privateObject.GetField(@"results");
+                return (object[])trialResult;
+            }
+            set
+            {
+                m_privateObject.SetField(@"results", value);
+            }
+        }
+
+        #endregion // public Object[] results
+    }
+}

@@ -1,0 +1,75 @@
+namespace Cyvonia.Common.Sms.SyvoZa
+{
+    using System;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    
+    
+    /// <summary>
+    ///GetDepartmentByNameInXMLCompletedEventArgs に対する Accessor
+    ///</summary>
+    [Shadowing("Cyvonia.Common.Sms.SyvoZa.GetDepartmentByNameInXMLCompletedEventArgs")]
+    public class GetDepartmentByNameInXMLCompletedEventArgs_Accessor : BaseShadow
+    {
+        
+        protected static PrivateType m_privateType;
+
+        static GetDepartmentByNameInXMLCompletedEventArgs_Accessor()
+        {
+            m_privateType = new PrivateType("Cyvonia.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=db9f7a96a3d4" +
+                    "aa7f", "Cyvonia.Common.Sms.SyvoZa.GetDepartmentByNameInXMLCompletedEventA" +
+                    "rgs");
+        }
+        
+        /// <summary>
+        ///GetDepartmentByNameInXMLCompletedEventArgs_Accessor コンストラクタで使用される初期化
+        ///</summary>
+        public GetDepartmentByNameInXMLCompletedEventArgs_Accessor(PrivateObject a) : 
+                base(a)
+        {
+        }
+        
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+        
+        public static GetDepartmentByNameInXMLCompletedEventArgs_Accessor AttachShadow(object a)
+        {
+            return new GetDepartmentByNameInXMLCompletedEventArgs_Accessor(new PrivateObject(a, m_privateType));
+        }
+
+        [Shadowing("Result")]
+        public string Result
+        {
+            [Shadowing("get_Result@0")]
+            get
+            {
+                Type[] types = new Type[0];
+                object[] paramValues = new object[0];
+                object returnValue = this.m_privateObject.Invoke("get_Result", types, paramValues);
+                return ((string)(returnValue));
+            }
+        }
+        
+        [Shadowing("results")]
+        public object[] results
+        {
+            get
+            {
+                object value = this.m_privateObject.GetField("results");
+                if ((value == null))
+                {
+                    return null;
+                }
+                return ((object[])(value));
+            }
+            set
+            {
+                this.m_privateObject.SetField("results", value);
+            }
+        }
+    }
+}

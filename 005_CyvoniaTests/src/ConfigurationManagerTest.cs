@@ -1,0 +1,106 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Cyvonia.Common.Configuration;
+using Cyvonia.Common;
+using System.Collections.Generic;
+
+namespace CyvoniaTests
+{
+	[TestClass]
+	public class ConfigurationManagerTest
+	{
+		private TestContext testContextInstance;
+
+		/// <summary>
+		///Gets or sets the test context which provides
+		///information about and functionality for the current test run.
+		///</summary>
+		public TestContext TestContext
+		{
+			get
+			{
+				return testContextInstance;
+			}
+			set
+			{
+				testContextInstance = value;
+			}
+		}
+
+		[TestInitialize()]
+		public void MyTestInitialize()
+		{
+			/** Setup a test organization with known values for testing */
+			Organization testOrg = new Organization();
+			testOrg.Alias = "test";
+			testOrg.AuthMode = AuthenticationMode.NTLM;
+			testOrg.DiscoveryServerUrl = new Uri("http://test/");
+			testOrg.Domain = "test";
+			testOrg.Name = "test";
+			testOrg.Password = "test";
+			testOrg.UserName = "test";
+
+			/** Add the organization to the tests property to retrieve later */
+			testContextInstance.Properties["testOrg"] = testOrg;
+		}
+
+		[TestCleanup()]
+		public void MyTestCleanup()
+		{
+		}
+
+		[TestMethod]
+		public void SetOrganizationTest()
+		{
+			//Give is a little squeaky vent to ConfigurationManager_Accessor to gain access to the organizations dictionary
+			ConfigurationManager_Accessor.Taketh_organizations(new Dictionary<string, Organization>());
+
+			Organization testOrg = (Organization)testContextInstance.Properties["testOrg"];
+			ConfigurationManager.SetOrganization(testOrg);
+
+			// Tadah the result of what should be a single organization upon entering
+			Assert.AreEqual(ConfigurationManager_Accessor.Giveth_organizations().Count, 1);
+		}
+
+		[TestMethod]
+		public void GetOrganizationTest()
+		{
+			Organization testOrg = (Organization)testContextInstance.Properties["testOrg"];
+			ConfigurationManager.SetOrganization(testOrg);
+
+			Organization returnedOrg = ConfigurationManager.GetOrganization(testOrg.Alias);
+
+			Assert.AreEqual(testOrg, returnedOrg);
+		}
+
+		[TestMethod]
+		[DeploymentItem("Cyvonia.Common.dll")]
+		public void LoadTest()
+		{
+			Organization testOrg = (Organization)testContextInstance.Properties["testOrg"];
+			ConfigurationManager.SetOrganization(testOrg);
+			ConfigurationManager.Save();
+
+			//Clear the memory of ConfigurationManager but leave a bit of data on the floor as evidence
+			ConfigurationManager_Accessor.Load();
+
+			Assert.AreEqual<Organization>(testOrg,
+				ConfigurationManager.GetOrganization(testOrg.Alias),
+				"Failed to Load and organization");
+		}
+
+		[TestMethod]
+		public void SaveTest()
+		{
+			try
+			{
+				ConfigurationManager.SetOrganization((Organization)testContextInstance.Properties["testOrg"]);
+				ConfigurationManager.Save();
+			}
+			catch
+			{
+				Assert.Fail();
+			}
+		}
+	}
+}
