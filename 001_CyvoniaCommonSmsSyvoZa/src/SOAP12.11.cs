@@ -58,15 +58,15 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// whoever receives the arguments.
         /// </summary>
         private void OnGetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonOperationCompleted(object arg) {
-            // With cx null the block is skipped, so no event arguments are built and neither the
+            // With GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted null the block is skipped, so no event arguments are built and neither the
             // result nor any Error is passed on.
-            if ((this.cx != null)) {
+            if ((this.GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted != null)) {
                 // The cast holds because this private method is reached only through the callback
                 // given to InvokeAsync, and that path hands over InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array goes in whole, so reading the string is left to the typed
                 // arguments; Error, Cancelled and UserState pass through unchanged.
-                this.cx(this, new GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted(this, new GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,16 +143,16 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         
         /// <summary>
         /// Receives the finished AddRecipient request, including failures, and forwards it only
-        /// when cy has a value.
+        /// when AddRecipientCompleted has a value.
         /// </summary>
         private void OnAddRecipientOperationCompleted(object arg) {
-            // Nothing is built or passed on when cy is null, so the integer result and any Error
+            // Nothing is built or passed on when AddRecipientCompleted is null, so the integer result and any Error
             // are not reported.
-            if ((this.cy != null)) {
+            if ((this.AddRecipientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments get the raw Results array; callers should look at Error
                 // before reading the result, since a failed request produces no integer.
-                this.cy(this, new AddRecipientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddRecipientCompleted(this, new AddRecipientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,16 +227,16 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Turns the update completion into event arguments for cz, or does nothing when cz is
+        /// Turns the update completion into event arguments for UpdateRecipientCompleted, or does nothing when UpdateRecipientCompleted is
         /// null.
         /// </summary>
         private void OnUpdateRecipientOperationCompleted(object arg) {
-            // When cz is null, success and failure of the update are both unreported.
-            if ((this.cz != null)) {
+            // When UpdateRecipientCompleted is null, success and failure of the update are both unreported.
+            if ((this.UpdateRecipientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so plain AsyncCompletedEventArgs is used and
                 // Results is left out; handlers can read only Error, Cancelled and UserState.
-                this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateRecipientCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,14 +275,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Passes the outcome of a delete-by-id request to da, or drops it when da is null.
+        /// Passes the outcome of a delete-by-id request to DeleteRecipientByIdCompleted, or drops it when DeleteRecipientByIdCompleted is null.
         /// </summary>
         private void OnDeleteRecipientByIdOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.DeleteRecipientByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to carry, so the arguments hold only Error, Cancelled and
                 // UserState.
-                this.da(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRecipientByIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,14 +321,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Reports a finished delete by mobile number to db, provided db is set.
+        /// Reports a finished delete by mobile number to DeleteRecipientByMobileNumberCompleted, provided DeleteRecipientByMobileNumberCompleted is set.
         /// </summary>
         private void OnDeleteRecipientByMobileNumberOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.DeleteRecipientByMobileNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Like the other void operations, this uses the base completion arguments and
                 // passes no Results along.
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRecipientByMobileNumberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,14 +367,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Handles the completion of the recipient list request, forwarding only when dc is set.
+        /// Handles the completion of the recipient list request, forwarding only when GetAllRecipientsCompleted is set.
         /// </summary>
         private void OnGetAllRecipientsOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.GetAllRecipientsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array, which holds the Recipient array on success, is handed to
                 // the typed arguments together with the completion status.
-                this.dc(this, new GetAllRecipientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsCompleted(this, new GetAllRecipientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,14 +413,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Forwards the completed XML list request to dd when dd is not null.
+        /// Forwards the completed XML list request to GetAllRecipientsInXMLCompleted when GetAllRecipientsInXMLCompleted is not null.
         /// </summary>
         private void OnGetAllRecipientsInXMLOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.GetAllRecipientsInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole so the typed arguments can read the string; on failure
                 // Error is set and there is no string to read.
-                this.dd(this, new GetAllRecipientsInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsInXMLCompleted(this, new GetAllRecipientsInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,14 +457,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Passes the completed JSON list request to de, skipping it when de is null.
+        /// Passes the completed JSON list request to GetAllRecipientsInJsonCompleted, skipping it when GetAllRecipientsInJsonCompleted is null.
         /// </summary>
         private void OnGetAllRecipientsInJsonOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.GetAllRecipientsInJsonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw Results array with the completion status; the JSON string is
                 // inside it only when the request succeeded.
-                this.de(this, new GetAllRecipientsInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsInJsonCompleted(this, new GetAllRecipientsInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,14 +506,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Reports a finished by-id lookup to df if df is set.
+        /// Reports a finished by-id lookup to GetRecipientByIdCompleted if GetRecipientByIdCompleted is set.
         /// </summary>
         private void OnGetRecipientByIdOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.GetRecipientByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments receive the raw Results array, which holds the Recipient on
                 // success, plus the error, cancel flag and token.
-                this.df(this, new GetRecipientByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdCompleted(this, new GetRecipientByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,14 +552,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Passes the completed XML by-id lookup to dg when dg is non-null.
+        /// Passes the completed XML by-id lookup to GetRecipientByIdInXMLCompleted when GetRecipientByIdInXMLCompleted is non-null.
         /// </summary>
         private void OnGetRecipientByIdInXMLOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.GetRecipientByIdInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results goes in whole; the XML string can be read from it only when Error is
                 // null and the call was not cancelled.
-                this.dg(this, new GetRecipientByIdInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdInXMLCompleted(this, new GetRecipientByIdInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,14 +597,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Hands the completed JSON by-id lookup to dh, or skips it when dh is null.
+        /// Hands the completed JSON by-id lookup to GetRecipientByIdInJsonCompleted, or skips it when GetRecipientByIdInJsonCompleted is null.
         /// </summary>
         private void OnGetRecipientByIdInJsonOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.GetRecipientByIdInJsonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw Results array and completion status in the typed arguments for
                 // this operation.
-                this.dh(this, new GetRecipientByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdInJsonCompleted(this, new GetRecipientByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -645,14 +645,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Reports the finished lookup by mobile number to di, provided di is set.
+        /// Reports the finished lookup by mobile number to GetRecipientByMobileNumberCompleted, provided GetRecipientByMobileNumberCompleted is set.
         /// </summary>
         private void OnGetRecipientByMobileNumberOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.GetRecipientByMobileNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole with Error, Cancelled and UserState so the typed
                 // arguments can return the Recipient after a successful call.
-                this.di(this, new GetRecipientByMobileNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByMobileNumberCompleted(this, new GetRecipientByMobileNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -693,14 +693,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Forwards the completed XML lookup by mobile number to dj when dj is non-null.
+        /// Forwards the completed XML lookup by mobile number to GetRecipientByMobileNumberInXMLCompleted when GetRecipientByMobileNumberInXMLCompleted is non-null.
         /// </summary>
         private void OnGetRecipientByMobileNumberInXMLOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.GetRecipientByMobileNumberInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array travels inside the typed arguments; it holds the string
                 // only for a successful call.
-                this.dj(this, new GetRecipientByMobileNumberInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByMobileNumberInXMLCompleted(this, new GetRecipientByMobileNumberInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

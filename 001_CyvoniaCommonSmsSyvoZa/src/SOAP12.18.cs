@@ -5,10 +5,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4918")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CustomBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP12 : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void SendMultiplePictureMessagesAsync(string username, string password, string licenseKey, string campaignName, string customIdentifier, string recipientsMobileNo, string url, string textMessage, string autoResponseMessage, string validityPeriod, bool isOpenTicket, string emailResponsesTo, string source, object userState) {

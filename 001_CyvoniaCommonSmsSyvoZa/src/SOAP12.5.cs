@@ -9,10 +9,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4918")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CustomBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP12 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetMessagesByRecipientIdCompletedEventHandler GetMessagesByRecipientIdCompleted;
 
@@ -197,6 +193,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
                         password,
                         licenseKey,
                         groupId}, this.GetSubscriberGroupByIdInJsonOperationCompleted, userState);
+        }
+
+        private void OnGetSubscriberGroupByIdInJsonOperationCompleted(object arg) {
+            if ((this.GetSubscriberGroupByIdInJsonCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSubscriberGroupByIdInJsonCompleted(this, new GetSubscriberGroupByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

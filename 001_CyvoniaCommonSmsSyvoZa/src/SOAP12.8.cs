@@ -8,10 +8,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4918")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CustomBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP12 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetAllSubscriberGroupsInXMLAsync(string username, string password, string licenseKey, object userState) {
             if ((this.GetAllSubscriberGroupsInXMLOperationCompleted == null)) {

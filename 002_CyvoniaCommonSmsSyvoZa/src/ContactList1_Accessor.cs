@@ -8,8 +8,6 @@ namespace Cyvonia.Common.Sms.SyvoZa
     using System.Xml.Serialization;
     using System.Xml.Serialization.Advanced;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web.SchemaValidation;
     using System.Data.SqlClient;
     using System.Data;
 

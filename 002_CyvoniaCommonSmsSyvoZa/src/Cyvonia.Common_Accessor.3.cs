@@ -497,7 +497,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetByContactId@4")]
-        public global::Cyvonia.Common.Sms.SyvoZa.Message1[] GetByContactId(string username, string password, string licenseKey, int contactId)
+        public global::Cyvonia.Common.Sms.SyvoZa.Message[] GetByContactId(string username, string password, string licenseKey, int contactId)
         {
             System.Type[] ParamTypes = new System.Type[4];
             object[] ParamValues = new object[4];
@@ -509,7 +509,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             ParamValues[1] = password;
             ParamValues[2] = licenseKey;
             ParamValues[3] = contactId;
-            return ((global::Cyvonia.Common.Sms.SyvoZa.Message1[])(this.m_privateObject.Invoke("GetByContactId", ParamTypes, ParamValues)));
+            return ((global::Cyvonia.Common.Sms.SyvoZa.Message[])(this.m_privateObject.Invoke("GetByContactId", ParamTypes, ParamValues)));
         }
     }
 }

@@ -301,7 +301,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetResponsesByMessageIdentifier@4")]
-        public Response1[] GetResponsesByMessageIdentifier(string username, string password, string licenseKey, string clientId)
+        public Response[] GetResponsesByMessageIdentifier(string username, string password, string licenseKey, string clientId)
         {
             Type[] ctorSig = new Type[4];
             object[] ctorParams = new object[4];
@@ -313,7 +313,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             ctorParams[1] = password;
             ctorParams[2] = licenseKey;
             ctorParams[3] = clientId;
-            return ((Response1[])(m_privateObject.Invoke("GetResponsesByMessageIdentifier", ctorSig, ctorParams)));
+            return ((Response[])(m_privateObject.Invoke("GetResponsesByMessageIdentifier", ctorSig, ctorParams)));
         }
         
         [ShadowingAttribute("GetResponsesByMessageIdentifierAsync@4")]
@@ -499,7 +499,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetResponsesByOriginalMobileNumber@4")]
-        public Response1[] GetResponsesByOriginalMobileNumber(string username, string password, string licenseKey, string virtualNo)
+        public Response[] GetResponsesByOriginalMobileNumber(string username, string password, string licenseKey, string virtualNo)
         {
             Type[] ctorSig = new Type[4];
             object[] ctorParams = new object[4];
@@ -511,7 +511,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             ctorParams[1] = password;
             ctorParams[2] = licenseKey;
             ctorParams[3] = virtualNo;
-            return ((Response1[])(m_privateObject.Invoke("GetResponsesByOriginalMobileNumber", ctorSig, ctorParams)));
+            return ((Response[])(m_privateObject.Invoke("GetResponsesByOriginalMobileNumber", ctorSig, ctorParams)));
         }
         
         [ShadowingAttribute("GetResponsesByOriginalMobileNumberAsync@4")]

@@ -500,7 +500,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDepartmentById@4")]
-        public global::Cyvonia.Common.Sms.SyvoZa.Department1 GetDepartmentById(global::System.String username, global::System.String password, global::System.String licenseKey, global::System.Int32 departmentId) {
+        public global::Cyvonia.Common.Sms.SyvoZa.Department GetDepartmentById(global::System.String username, global::System.String password, global::System.String licenseKey, global::System.Int32 departmentId) {
             global::System.Type[] param0 = new global::System.Type[4];
             object[] param1 = new object[4];
             param0[0] = typeof(global::System.String);
@@ -511,7 +511,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
             param1[1] = password;
             param1[2] = licenseKey;
             param1[3] = departmentId;
-            return ((global::Cyvonia.Common.Sms.SyvoZa.Department1)(base.m_privateObject.Invoke("GetDepartmentById", param0, param1)));
+            return ((global::Cyvonia.Common.Sms.SyvoZa.Department)(base.m_privateObject.Invoke("GetDepartmentById", param0, param1)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDepartmentByIdAsync@4")]

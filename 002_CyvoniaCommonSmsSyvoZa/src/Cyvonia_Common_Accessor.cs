@@ -38,12 +38,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [ShadowingAttribute("Result")]
-        public User1 Result {
+        public User Result {
             [ShadowingAttribute("get_Result@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Cyvonia.Common.Sms.SyvoZa.User1)(m_privateObject.Invoke("get_Result", paramTypes, paramValues)));
+                return ((Cyvonia.Common.Sms.SyvoZa.User)(m_privateObject.Invoke("get_Result", paramTypes, paramValues)));
             }
         }
         

@@ -5,8 +5,6 @@ namespace Cyvonia.Common.Sms.SyvoZa
 
 
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web.SchemaValidation;
     using System.Data.SqlClient;
 
 

@@ -30,10 +30,10 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         ///Result
         ///</summary>
         [Shadowing("Result")]
-        public Response1[] Result {
+        public Response[] Result {
             [Shadowing("get_Result@0")]
             get {
-                return ((Response1[])(m_privateObject.Invoke("get_Result", new System.Type[0], new object[0])));
+                return ((Response[])(m_privateObject.Invoke("get_Result", new System.Type[0], new object[0])));
             }
         }
         

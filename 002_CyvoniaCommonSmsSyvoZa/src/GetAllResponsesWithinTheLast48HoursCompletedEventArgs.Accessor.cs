@@ -10,8 +10,6 @@ namespace Cyvonia.Common.Sms.SyvoZa
     using System.Data.SqlTypes;
     using System.Reflection;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing;
 
 
     /// <summary>
@@ -65,14 +63,14 @@ namespace Cyvonia.Common.Sms.SyvoZa
         ///Shadows the accessible member Cyvonia.Common.Sms.SyvoZa.GetAllResponsesWithinTheLast48HoursCompletedEventArgs.Result.  
         ///</summary>
         [ShadowingAttribute("Result")]
-        public global::Cyvonia.Common.Sms.SyvoZa.Response1[] Result
+        public global::Cyvonia.Common.Sms.SyvoZa.Response[] Result
         {
 			[ShadowingAttribute("get_Result@0")]			
 			get
 			{
                 Type[] paramTypes = new Type[0];		
 				object[] paramValues = new object[0]; 
-				return (global::Cyvonia.Common.Sms.SyvoZa.Response1[]) m_privateObject.Invoke("get_Result", paramTypes, paramValues);
+				return (global::Cyvonia.Common.Sms.SyvoZa.Response[]) m_privateObject.Invoke("get_Result", paramTypes, paramValues);
 			}        
         }
 

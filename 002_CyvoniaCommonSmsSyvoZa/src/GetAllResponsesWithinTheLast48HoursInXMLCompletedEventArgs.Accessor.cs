@@ -10,8 +10,6 @@ namespace Cyvonia.Common.Sms.SyvoZa
     using System.Data.SqlTypes;
     using System.Reflection;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing;
 
 
     /// <summary>

@@ -9,8 +9,6 @@ namespace Cyvonia.Common.Sms.SyvoZa
     using System.Xml.Serialization;
     using System.Data.SqlTypes;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Web;
-    using Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing;
 
 
     /// <summary>

@@ -59,12 +59,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Shadow the property "Result"
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Result")]
-        public Response1[] Result {
+        public Response[] Result {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Result@0")]
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((Response1[])(m_privateObject.Invoke("get_Result", ParamTypes, ParamValues)));
+                return ((Response[])(m_privateObject.Invoke("get_Result", ParamTypes, ParamValues)));
             }
         }
         

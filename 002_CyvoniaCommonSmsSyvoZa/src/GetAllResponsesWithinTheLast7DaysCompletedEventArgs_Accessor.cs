@@ -30,12 +30,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [Shadowing("Result")]
-        public Response1[] Result {
+        public Response[] Result {
             [Shadowing("get_Result@0")]
             get {
                 System.Type[] argTypes1 = new System.Type[0];
                 object[] argValues1 = new object[0];
-                return ((Response1[])(m_privateObject.Invoke("get_Result", argTypes1, argValues1)));
+                return ((Response[])(m_privateObject.Invoke("get_Result", argTypes1, argValues1)));
             }
         }
         

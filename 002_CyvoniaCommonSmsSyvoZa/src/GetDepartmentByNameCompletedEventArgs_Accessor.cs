@@ -55,21 +55,21 @@ namespace Cyvonia.Common.Sms.SyvoZa
 
         #endregion // public static GetDepartmentByNameCompletedEventArgs_Accessor AttachShadow
 
-        #region public Department1 Result
+        #region public Department Result
 
         /// <summary>The shadowed property Result</summary>
         [ShadowingAttribute(@"Result")]
-        public Department1 Result
+        public Department Result
         {
             [ShadowingAttribute(@"get_Result@0")]
             get
             {
                 Type[] trialTypeArray = new Type[0];
                 object[] trialParameterList = new object[0];
-                return (Department1)m_privateObject.Invoke(@"get_Result", trialTypeArray, trialParameterList);
+                return (Department)m_privateObject.Invoke(@"get_Result", trialTypeArray, trialParameterList);
             }
         }
-        #endregion // public Department1 Result
+        #endregion // public Department Result
 
         #region public Object[] results
 

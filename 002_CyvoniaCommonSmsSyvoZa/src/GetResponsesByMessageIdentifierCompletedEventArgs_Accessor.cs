@@ -40,12 +40,12 @@ public class GetResponsesByMessageIdentifierCompletedEventArgs_Accessor : Micros
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Result")]
-    public Response1[] Result {
+    public Response[] Result {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Result@0")]
         get {
             System.Type[] argumentTypes = new System.Type[0];
             object[] arguments = new object[0];
-            return ((Response1[])(this.m_privateObject.Invoke("get_Result", argumentTypes, arguments)));
+            return ((Response[])(this.m_privateObject.Invoke("get_Result", argumentTypes, arguments)));
         }
     }
     

@@ -30,12 +30,12 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 		#endregion
 		
 				[ShadowingAttribute("Result")]
-		public Cyvonia.Common.Sms.SyvoZa.Response1[] Result
+		public Cyvonia.Common.Sms.SyvoZa.Response[] Result
 			{
 				[ShadowingAttribute("get_Result@0")]
 				get
 				{
-					return (Cyvonia.Common.Sms.SyvoZa.Response1[])m_privateObject.Invoke("get_Result", new System.Type[0], new object[0]);
+					return (Cyvonia.Common.Sms.SyvoZa.Response[])m_privateObject.Invoke("get_Result", new System.Type[0], new object[0]);
 					
 				}
 			}

@@ -22,7 +22,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast7Days@3")]
-        public Response1[] GetAllResponsesWithinTheLast7Days(string username, string password, string licenseKey)
+        public Response[] GetAllResponsesWithinTheLast7Days(string username, string password, string licenseKey)
         {
             Type[] paramTypes = new Type[3];
             object[] args = new object[3];
@@ -32,7 +32,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             args[0] = username;
             args[1] = password;
             args[2] = licenseKey;
-            return ((Response1[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast7Days", paramTypes, args)));
+            return ((Response[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast7Days", paramTypes, args)));
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast7DaysAsync@3")]
@@ -208,7 +208,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast3Months@3")]
-        public Response1[] GetAllResponsesWithinTheLast3Months(string username, string password, string licenseKey)
+        public Response[] GetAllResponsesWithinTheLast3Months(string username, string password, string licenseKey)
         {
             Type[] paramTypes = new Type[3];
             object[] args = new object[3];
@@ -218,7 +218,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             args[0] = username;
             args[1] = password;
             args[2] = licenseKey;
-            return ((Response1[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast3Months", paramTypes, args)));
+            return ((Response[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast3Months", paramTypes, args)));
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast3MonthsAsync@3")]
@@ -394,7 +394,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast6Months@3")]
-        public Response1[] GetAllResponsesWithinTheLast6Months(string username, string password, string licenseKey)
+        public Response[] GetAllResponsesWithinTheLast6Months(string username, string password, string licenseKey)
         {
             Type[] paramTypes = new Type[3];
             object[] args = new object[3];
@@ -404,7 +404,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             args[0] = username;
             args[1] = password;
             args[2] = licenseKey;
-            return ((Response1[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast6Months", paramTypes, args)));
+            return ((Response[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast6Months", paramTypes, args)));
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast6MonthsAsync@3")]
@@ -580,7 +580,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
         
         [ShadowingAttribute("GetResponsesByReservedNumberOrShortCode@4")]
-        public Response1[] GetResponsesByReservedNumberOrShortCode(string username, string password, string licenseKey, string virtualNumberOrShortCode)
+        public Response[] GetResponsesByReservedNumberOrShortCode(string username, string password, string licenseKey, string virtualNumberOrShortCode)
         {
             Type[] paramTypes = new Type[4];
             object[] args = new object[4];
@@ -592,7 +592,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             args[1] = password;
             args[2] = licenseKey;
             args[3] = virtualNumberOrShortCode;
-            return ((Response1[])(m_privateObject.Invoke("GetResponsesByReservedNumberOrShortCode", paramTypes, args)));
+            return ((Response[])(m_privateObject.Invoke("GetResponsesByReservedNumberOrShortCode", paramTypes, args)));
         }
     }
 }

@@ -181,19 +181,19 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [ShadowingAttribute("Responses")]
-        public Response1[] Responses
+        public Response[] Responses
         {
             [ShadowingAttribute("get_Responses@0")]
             get
             {
                 Type[] parameterTypes = new Type[0];
                 object[] arguments = new object[0];
-                return (Response1[])m_privateObject.Invoke("get_Responses", parameterTypes, arguments);
+                return (Response[])m_privateObject.Invoke("get_Responses", parameterTypes, arguments);
             }
             [ShadowingAttribute("set_Responses@1")]
             set
             {
-                Type[] parameterTypes = new Type[] { typeof(Response1[]) };
+                Type[] parameterTypes = new Type[] { typeof(Response[]) };
                 object[] arguments = new object[] { value };
                 m_privateObject.Invoke("set_Responses", parameterTypes, arguments);
             }
@@ -256,9 +256,9 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [ShadowingAttribute("responsesField")]
-        public Response1[] responsesField
+        public Response[] responsesField
         {
-            get { return (Response1[])m_privateObject.GetField("responsesField"); }
+            get { return (Response[])m_privateObject.GetField("responsesField"); }
             set { m_privateObject.SetField("responsesField", value); }
         }
     }

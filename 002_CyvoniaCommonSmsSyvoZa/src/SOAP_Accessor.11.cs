@@ -150,11 +150,11 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [Shadowing("GetAllResponses@3")]
-        public Response1[] GetAllResponses(string username, string password, string licenseKey)
+        public Response[] GetAllResponses(string username, string password, string licenseKey)
         {
             Type[] types = new Type[] { typeof(string), typeof(string), typeof(string) };
             object[] args = new object[] { username, password, licenseKey };
-            return (Response1[])m_privateObject.Invoke("GetAllResponses", types, args);
+            return (Response[])m_privateObject.Invoke("GetAllResponses", types, args);
         }
 
         [Shadowing("GetAllResponsesAsync@3")]
@@ -246,11 +246,11 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [Shadowing("GetAllResponsesWithinTheLast24Hours@3")]
-        public Response1[] GetAllResponsesWithinTheLast24Hours(string username, string password, string licenseKey)
+        public Response[] GetAllResponsesWithinTheLast24Hours(string username, string password, string licenseKey)
         {
             Type[] types = new Type[] { typeof(string), typeof(string), typeof(string) };
             object[] args = new object[] { username, password, licenseKey };
-            return (Response1[])m_privateObject.Invoke("GetAllResponsesWithinTheLast24Hours", types, args);
+            return (Response[])m_privateObject.Invoke("GetAllResponsesWithinTheLast24Hours", types, args);
         }
 
         [Shadowing("GetAllResponsesWithinTheLast24HoursAsync@3")]

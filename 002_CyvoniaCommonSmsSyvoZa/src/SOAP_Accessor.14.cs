@@ -234,7 +234,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         ///该GetResponsesByContactsMobileNumber@4方法为Cyvonia.Common.Sms.SyvoZa.SOAP类创建一个私有访问器。
         ///</summary>
         [ShadowingAttribute("GetResponsesByContactsMobileNumber@4")]
-        public Response1[] GetResponsesByContactsMobileNumber(string username, string password, string licenseKey, string mobileNo) {
+        public Response[] GetResponsesByContactsMobileNumber(string username, string password, string licenseKey, string mobileNo) {
             // method body
             Type[] param_types = new Type[4];
             object[] param_values = new object[4];
@@ -247,7 +247,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
             param_values[2] = licenseKey;
             param_values[3] = mobileNo;
             object ret = m_privateObject.Invoke("GetResponsesByContactsMobileNumber", param_types, param_values);
-            return ((Response1[])(ret));
+            return ((Response[])(ret));
         }
         
         /// <summary>

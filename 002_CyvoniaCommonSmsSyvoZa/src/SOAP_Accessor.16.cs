@@ -302,7 +302,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast48Hours@3")]
-        public Response1[] GetAllResponsesWithinTheLast48Hours(string username, string password, string licenseKey) {
+        public Response[] GetAllResponsesWithinTheLast48Hours(string username, string password, string licenseKey) {
             System.Type[] paramTypes = new System.Type[3];
             object[] paramValues = new object[3];
             paramTypes[0] = typeof(string);
@@ -311,7 +311,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
             paramValues[0] = username;
             paramValues[1] = password;
             paramValues[2] = licenseKey;
-            return ((Response1[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast48Hours", paramTypes, paramValues)));
+            return ((Response[])(m_privateObject.Invoke("GetAllResponsesWithinTheLast48Hours", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetAllResponsesWithinTheLast48HoursAsync@3")]
@@ -380,7 +380,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [ShadowingAttribute("GetUserByEmailAddress@4")]
-        public User1 GetUserByEmailAddress(string username, string password, string licenseKey, string emailAddress) {
+        public User GetUserByEmailAddress(string username, string password, string licenseKey, string emailAddress) {
             System.Type[] paramTypes = new System.Type[4];
             object[] paramValues = new object[4];
             paramTypes[0] = typeof(string);
@@ -391,7 +391,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
             paramValues[1] = password;
             paramValues[2] = licenseKey;
             paramValues[3] = emailAddress;
-            return ((User1)(m_privateObject.Invoke("GetUserByEmailAddress", paramTypes, paramValues)));
+            return ((User)(m_privateObject.Invoke("GetUserByEmailAddress", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetUserByEmailAddressAsync@4")]

@@ -255,7 +255,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetUserById@4")]
-        public Cyvonia.Common.Sms.SyvoZa.User1 GetUserById(string username, string password, string licenseKey, int userId)
+        public Cyvonia.Common.Sms.SyvoZa.User GetUserById(string username, string password, string licenseKey, int userId)
         {
             System.Type[] ParamTypes = new System.Type[4];
             object[] ParamValues = new object[4];
@@ -267,7 +267,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
             ParamValues[1] = password;
             ParamValues[2] = licenseKey;
             ParamValues[3] = userId;
-            return ((Cyvonia.Common.Sms.SyvoZa.User1)(((object)(m_privateObject.Invoke("GetUserById", ParamTypes, ParamValues)))));
+            return ((Cyvonia.Common.Sms.SyvoZa.User)(((object)(m_privateObject.Invoke("GetUserById", ParamTypes, ParamValues)))));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetUserByIdAsync@4")]

@@ -126,7 +126,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDepartmentByName@4")]
-        public Department1 GetDepartmentByName(string username, string password, string licenseKey, string departmentName) {
+        public Department GetDepartmentByName(string username, string password, string licenseKey, string departmentName) {
             Type[] paramtypes=new Type[] {
                     typeof(string),
                     typeof(string),
@@ -137,7 +137,7 @@ namespace Cyvonia.Common.Sms.SyvoZa {
                     password,
                     licenseKey,
                     departmentName};
-            return ((Department1)(base.m_privateObject.Invoke("GetDepartmentByName", paramtypes, paramargs)));
+            return ((Department)(base.m_privateObject.Invoke("GetDepartmentByName", paramtypes, paramargs)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDepartmentByNameAsync@4")]

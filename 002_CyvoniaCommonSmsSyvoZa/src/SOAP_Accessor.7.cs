@@ -170,7 +170,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
         }
 
         [ShadowingAttribute("GetMessageById@4")]
-        public Message1 GetMessageById(string username, string password, string licenseKey, int messageId)
+        public Message GetMessageById(string username, string password, string licenseKey, int messageId)
         {
             Type[] types = new Type[] {
                     typeof(string),
@@ -182,7 +182,7 @@ namespace Cyvonia.Common.Sms.SyvoZa
                     password,
                     licenseKey,
                     messageId};
-            return ((Message1)(this.m_privateObject.Invoke("GetMessageById", types, values)));
+            return ((Message)(this.m_privateObject.Invoke("GetMessageById", types, values)));
         }
         
         [ShadowingAttribute("GetMessageByIdAsync@4")]

@@ -126,10 +126,10 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [Shadowing("Result")]
-        public Message1 Result {
+        public Message Result {
             [Shadowing("get_Result@0")]
             get {
-                return ((Message1)(m_privateObject.Invoke("get_Result", new Type[0], new object[0])));
+                return ((Message)(m_privateObject.Invoke("get_Result", new Type[0], new object[0])));
             }
         }
         

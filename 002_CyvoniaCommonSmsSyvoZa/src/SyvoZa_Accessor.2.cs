@@ -110,12 +110,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [Shadowing("Result")]
-        public Response1[] Result {
+        public Response[] Result {
             [Shadowing("get_Result@0")]
             get {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return ((Response1[])(m_privateObject.Invoke("get_Result", types, args)));
+                return ((Response[])(m_privateObject.Invoke("get_Result", types, args)));
             }
         }
         
@@ -520,12 +520,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         [Shadowing("Result")]
-        public Response1[] Result {
+        public Response[] Result {
             [Shadowing("get_Result@0")]
             get {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return ((Response1[])(m_privateObject.Invoke("get_Result", types, args)));
+                return ((Response[])(m_privateObject.Invoke("get_Result", types, args)));
             }
         }
         

@@ -272,10 +272,10 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
 
         [ShadowingAttribute("Result")]
-        public Message1[] Result {
+        public Message[] Result {
             [ShadowingAttribute("get_Result@0")]
             get {
-                return ((Message1[])(m_privateObject.Invoke("get_Result", new System.Type[0], new object[0])));
+                return ((Message[])(m_privateObject.Invoke("get_Result", new System.Type[0], new object[0])));
             }
         }
 

@@ -2,6 +2,9 @@ using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Cyvonia.Common.Configuration;
 using Cyvonia.Common;
+using Cyvonia.Common.Crm;
+using Cyvonia.Common.Enumerations;
+using System.IO;
 using System.Collections.Generic;
 
 namespace CyvoniaTests
@@ -30,15 +33,18 @@ namespace CyvoniaTests
 		[TestInitialize()]
 		public void MyTestInitialize()
 		{
+			/** Keep the organizations file of the tests in a folder of their own */
+			ConfigurationManager.FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
 			/** Setup a test organization with known values for testing */
 			Organization testOrg = new Organization();
-			testOrg.Alias = "test";
-			testOrg.AuthMode = AuthenticationMode.NTLM;
-			testOrg.DiscoveryServerUrl = new Uri("http://test/");
-			testOrg.Domain = "test";
-			testOrg.Name = "test";
-			testOrg.Password = "test";
-			testOrg.UserName = "test";
+			testOrg.CrmConnectionOptions = new CrmConnectionOptions();
+			testOrg.CrmConnectionOptions.AuthMode = CrmConnectionType.OnPremise;
+			testOrg.CrmConnectionOptions.DiscoveryServerUrl = "test";
+			testOrg.CrmConnectionOptions.Domain = "test";
+			testOrg.CrmConnectionOptions.OrgName = "test";
+			testOrg.CrmConnectionOptions.Password = "test";
+			testOrg.CrmConnectionOptions.UserName = "test";
 
 			/** Add the organization to the tests property to retrieve later */
 			testContextInstance.Properties["testOrg"] = testOrg;
@@ -53,13 +59,13 @@ namespace CyvoniaTests
 		public void SetOrganizationTest()
 		{
 			//Give is a little squeaky vent to ConfigurationManager_Accessor to gain access to the organizations dictionary
-			ConfigurationManager_Accessor.Taketh_organizations(new Dictionary<string, Organization>());
+			ConfigurationManager_Accessor.organizations = new Dictionary<string, Organization>();
 
 			Organization testOrg = (Organization)testContextInstance.Properties["testOrg"];
 			ConfigurationManager.SetOrganization(testOrg);
 
 			// Tadah the result of what should be a single organization upon entering
-			Assert.AreEqual(ConfigurationManager_Accessor.Giveth_organizations().Count, 1);
+			Assert.AreEqual(ConfigurationManager_Accessor.organizations.Count, 1);
 		}
 
 		[TestMethod]
@@ -68,7 +74,7 @@ namespace CyvoniaTests
 			Organization testOrg = (Organization)testContextInstance.Properties["testOrg"];
 			ConfigurationManager.SetOrganization(testOrg);
 
-			Organization returnedOrg = ConfigurationManager.GetOrganization(testOrg.Alias);
+			Organization returnedOrg = ConfigurationManager.GetOrganization(testOrg.Key);
 
 			Assert.AreEqual(testOrg, returnedOrg);
 		}
@@ -84,8 +90,9 @@ namespace CyvoniaTests
 			//Clear the memory of ConfigurationManager but leave a bit of data on the floor as evidence
 			ConfigurationManager_Accessor.Load();
 
-			Assert.AreEqual<Organization>(testOrg,
-				ConfigurationManager.GetOrganization(testOrg.Alias),
+			// Load reads new instances: compare what they hold (name and discovery address)
+			Assert.AreEqual<string>(testOrg.ToString(),
+				ConfigurationManager.GetOrganization(testOrg.Key).ToString(),
 				"Failed to Load and organization");
 		}
 

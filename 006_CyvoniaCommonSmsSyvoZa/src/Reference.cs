@@ -25,9 +25,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendTextMessageWithCustomNumberOperationCompleted(object arg) {
-            if ((this.ip != null)) {
+            if ((this.SendTextMessageWithCustomNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ip(this, new SendTextMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendTextMessageWithCustomNumberCompleted(this, new SendTextMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -73,9 +73,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendMultipleTextMessagesOperationCompleted(object arg) {
-            if ((this.iq != null)) {
+            if ((this.SendMultipleTextMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendMultipleTextMessagesWithPIDOperationCompleted(object arg) {
-            if ((this.ir != null)) {
+            if ((this.SendMultipleTextMessagesWithPIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ir(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithPIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendMultipleTextMessagesWithDynamicHeaderOperationCompleted(object arg) {
-            if ((this.it != null)) {
+            if ((this.SendMultipleTextMessagesWithDynamicHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.it(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithDynamicHeaderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendMultipleTextMessagesWithCustomNumberOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.SendMultipleTextMessagesWithCustomNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithCustomNumberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendPictureMessageOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.SendPictureMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new SendPictureMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageCompleted(this, new SendPictureMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendPictureMessageWithPIDOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.SendPictureMessageWithPIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iw(this, new SendPictureMessageWithPIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageWithPIDCompleted(this, new SendPictureMessageWithPIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendPictureMessageWithDynamicHeaderOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.SendPictureMessageWithDynamicHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new SendPictureMessageWithDynamicHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageWithDynamicHeaderCompleted(this, new SendPictureMessageWithDynamicHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         private void OnSendPictureMessageWithCustomNumberOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.SendPictureMessageWithCustomNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new SendPictureMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageWithCustomNumberCompleted(this, new SendPictureMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

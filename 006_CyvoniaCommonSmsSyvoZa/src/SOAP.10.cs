@@ -8,10 +8,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetResponsesByOriginalMobileNumberInXMLAsync(string username, string password, string licenseKey, string virtualNo, object userState) {
             if ((this.GetResponsesByOriginalMobileNumberInXMLOperationCompleted == null)) {

@@ -5,7 +5,7 @@
  * operation's name, and casts the first returned value to the declared type. A non-blocking call
  * creates one SendOrPostCallback per operation on first use, passes it to InvokeAsync with an
  * optional user state, and on completion rebuilds the result into an operation-specific arguments
- * object. That object goes to the matching two-letter member only when that member is non-null.
+ * object. That object goes to the matching Completed event only when that event is non-null.
  * Every operation takes username, password and licenseKey first, so credentials travel with each
  * request rather than being kept by the client.
  */
@@ -73,14 +73,14 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// arg is the InvokeCompletedEventArgs that InvokeAsync produced.
         /// </summary>
         private void OnGetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonOperationCompleted(object arg) {
-            // When cx is null, the outcome, including any error, is discarded, because nothing
+            // When GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted is null, the outcome, including any error, is discarded, because nothing
             // else on this path records it.
-            if ((this.cx != null)) {
+            if ((this.GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the operation-specific
                 // arguments. A failure therefore arrives as the Error value here instead of being
                 // thrown.
-                this.cx(this, new GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompleted(this, new GetAllFailedMessagesWithinTheLast6MonthsByMobileNumberInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,12 +166,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Receives the finished AddRecipient call on the captured context and passes it on.
         /// </summary>
         private void OnAddRecipientOperationCompleted(object arg) {
-            // If cy is null, the integer reply and any error are lost for this call.
-            if ((this.cy != null)) {
+            // If AddRecipientCompleted is null, the integer reply and any error are lost for this call.
+            if ((this.AddRecipientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // AddRecipientCompletedEventArgs is built from invokeArgs.Results, so the integer
                 // at index 0 reaches the receiver along with any error.
-                this.cy(this, new AddRecipientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddRecipientCompleted(this, new AddRecipientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,12 +255,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the non-blocking update finishes.
         /// </summary>
         private void OnUpdateRecipientOperationCompleted(object arg) {
-            // With cz null, a failed update goes unreported.
-            if ((this.cz != null)) {
+            // With UpdateRecipientCompleted null, a failed update goes unreported.
+            if ((this.UpdateRecipientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Plain AsyncCompletedEventArgs is used because there are no Results to carry, so
                 // the receiver can only check Error and Cancelled.
-                this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateRecipientCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,12 +306,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the non-blocking delete by id finishes.
         /// </summary>
         private void OnDeleteRecipientByIdOperationCompleted(object arg) {
-            // Nothing is reported when da is null.
-            if ((this.da != null)) {
+            // Nothing is reported when DeleteRecipientByIdCompleted is null.
+            if ((this.DeleteRecipientByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are passed on, since the operation returns
                 // nothing.
-                this.da(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRecipientByIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,11 +358,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the non-blocking delete by number finishes.
         /// </summary>
         private void OnDeleteRecipientByMobileNumberOperationCompleted(object arg) {
-            // An unset db drops the result and any error.
-            if ((this.db != null)) {
+            // An unset DeleteRecipientByMobileNumberCompleted drops the result and any error.
+            if ((this.DeleteRecipientByMobileNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes on only the error, the cancel flag and the state.
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRecipientByMobileNumberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,12 +407,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the non-blocking list fetch ends.
         /// </summary>
         private void OnGetAllRecipientsOperationCompleted(object arg) {
-            // With dc null, the fetched array is discarded.
-            if ((this.dc != null)) {
+            // With GetAllRecipientsCompleted null, the fetched array is discarded.
+            if ((this.GetAllRecipientsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are kept so the receiver can read the Recipient array from
                 // GetAllRecipientsCompletedEventArgs.
-                this.dc(this, new GetAllRecipientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsCompleted(this, new GetAllRecipientsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,11 +457,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the XML list fetch ends.
         /// </summary>
         private void OnGetAllRecipientsInXMLOperationCompleted(object arg) {
-            // Skipped entirely when dd is null.
-            if ((this.dd != null)) {
+            // Skipped entirely when GetAllRecipientsInXMLCompleted is null.
+            if ((this.GetAllRecipientsInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The XML string stays inside Results for the receiver to read.
-                this.dd(this, new GetAllRecipientsInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsInXMLCompleted(this, new GetAllRecipientsInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,11 +506,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the JSON list fetch completes.
         /// </summary>
         private void OnGetAllRecipientsInJsonOperationCompleted(object arg) {
-            // Nothing is delivered if de is null.
-            if ((this.de != null)) {
+            // Nothing is delivered if GetAllRecipientsInJsonCompleted is null.
+            if ((this.GetAllRecipientsInJsonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The JSON text travels inside Results to the receiver.
-                this.de(this, new GetAllRecipientsInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllRecipientsInJsonCompleted(this, new GetAllRecipientsInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,11 +557,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the non-blocking fetch by id ends.
         /// </summary>
         private void OnGetRecipientByIdOperationCompleted(object arg) {
-            // Dropped when df is null.
-            if ((this.df != null)) {
+            // Dropped when GetRecipientByIdCompleted is null.
+            if ((this.GetRecipientByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results carry the Recipient into GetRecipientByIdCompletedEventArgs.
-                this.df(this, new GetRecipientByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdCompleted(this, new GetRecipientByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -607,11 +607,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the XML fetch by id ends.
         /// </summary>
         private void OnGetRecipientByIdInXMLOperationCompleted(object arg) {
-            // Nothing happens if dg is null.
-            if ((this.dg != null)) {
+            // Nothing happens if GetRecipientByIdInXMLCompleted is null.
+            if ((this.GetRecipientByIdInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The XML string is passed through Results.
-                this.dg(this, new GetRecipientByIdInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdInXMLCompleted(this, new GetRecipientByIdInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,11 +657,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the JSON fetch by id ends.
         /// </summary>
         private void OnGetRecipientByIdInJsonOperationCompleted(object arg) {
-            // Skipped when dh is null.
-            if ((this.dh != null)) {
+            // Skipped when GetRecipientByIdInJsonCompleted is null.
+            if ((this.GetRecipientByIdInJsonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The JSON text is carried in Results.
-                this.dh(this, new GetRecipientByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByIdInJsonCompleted(this, new GetRecipientByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -708,11 +708,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the lookup by number ends.
         /// </summary>
         private void OnGetRecipientByMobileNumberOperationCompleted(object arg) {
-            // Dropped when di is null.
-            if ((this.di != null)) {
+            // Dropped when GetRecipientByMobileNumberCompleted is null.
+            if ((this.GetRecipientByMobileNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results carry the Recipient to the receiver.
-                this.di(this, new GetRecipientByMobileNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByMobileNumberCompleted(this, new GetRecipientByMobileNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -760,11 +760,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Called when the XML lookup by number ends.
         /// </summary>
         private void OnGetRecipientByMobileNumberInXMLOperationCompleted(object arg) {
-            // Nothing is delivered if dj is null.
-            if ((this.dj != null)) {
+            // Nothing is delivered if GetRecipientByMobileNumberInXMLCompleted is null.
+            if ((this.GetRecipientByMobileNumberInXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The XML text travels in Results.
-                this.dj(this, new GetRecipientByMobileNumberInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecipientByMobileNumberInXMLCompleted(this, new GetRecipientByMobileNumberInXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

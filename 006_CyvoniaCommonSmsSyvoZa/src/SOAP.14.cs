@@ -7,10 +7,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetAllSuccessfulMessagesWithinTheLast7DaysByMobileNumberInXMLOperationCompleted(object arg) {

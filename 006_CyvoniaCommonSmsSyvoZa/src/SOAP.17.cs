@@ -1,8 +1,4 @@
 namespace Cyvonia.Common.Sms.SyvoZa {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetAllFailedMessagesInJsonAsync(string username, string password, string licenseKey) {
             this.GetAllFailedMessagesInJsonAsync(username, password, licenseKey, null);

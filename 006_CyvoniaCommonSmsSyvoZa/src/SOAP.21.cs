@@ -59,13 +59,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// thread, this runs back on that thread.
         /// </summary>
         private void OnSendMultipleTextMessagesOperationCompleted(object arg) {
-            // If iq is null the outcome is dropped, including any Error, so a caller that attached
+            // If SendMultipleTextMessagesCompleted is null the outcome is dropped, including any Error, so a caller that attached
             // nothing never learns that a send failed.
-            if ((this.iq != null)) {
+            if ((this.SendMultipleTextMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are carried over; the Results of the base
                 // args are ignored because this operation returns nothing.
-                this.iq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,13 +127,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Reports through ir. As with the other text sends, only the error, the cancel flag and
+        /// Reports through SendMultipleTextMessagesWithPIDCompleted. As with the other text sends, only the error, the cancel flag and
         /// the user state are passed on, never a result.
         /// </summary>
         private void OnSendMultipleTextMessagesWithPIDOperationCompleted(object arg) {
-            if ((this.ir != null)) {
+            if ((this.SendMultipleTextMessagesWithPIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ir(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithPIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,13 +187,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Completion for the dynamic-header text send; when it is null it reports nothing,
-        /// otherwise it calls it with no result, only error, cancel flag and state.
+        /// Completion for the dynamic-header text send; when SendMultipleTextMessagesWithDynamicHeaderCompleted is null it reports nothing,
+        /// otherwise it calls SendMultipleTextMessagesWithDynamicHeaderCompleted with no result, only error, cancel flag and state.
         /// </summary>
         private void OnSendMultipleTextMessagesWithDynamicHeaderOperationCompleted(object arg) {
-            if ((this.it != null)) {
+            if ((this.SendMultipleTextMessagesWithDynamicHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.it(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithDynamicHeaderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,13 +246,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Completion for the custom-number text send; when iu is null it reports nothing,
-        /// otherwise it calls iu with no result, only error, cancel flag and state.
+        /// Completion for the custom-number text send; when SendMultipleTextMessagesWithCustomNumberCompleted is null it reports nothing,
+        /// otherwise it calls SendMultipleTextMessagesWithCustomNumberCompleted with no result, only error, cancel flag and state.
         /// </summary>
         private void OnSendMultipleTextMessagesWithCustomNumberOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.SendMultipleTextMessagesWithCustomNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMultipleTextMessagesWithCustomNumberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,12 +317,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// Runs on the captured synchronization context once the picture send finishes.
         /// </summary>
         private void OnSendPictureMessageOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.SendPictureMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the text completions, the raw Results array is passed on, so a handler
                 // can read the returned int. When Error is set the call produced no result to
                 // read.
-                this.iv(this, new SendPictureMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageCompleted(this, new SendPictureMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,11 +388,11 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// handler instead of dropping it.
         /// </summary>
         private void OnSendPictureMessageWithPIDOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.SendPictureMessageWithPIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState all go into the args object passed to
-                // iw.
-                this.iw(this, new SendPictureMessageWithPIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // SendPictureMessageWithPIDCompleted.
+                this.SendPictureMessageWithPIDCompleted(this, new SendPictureMessageWithPIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,12 +446,12 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         }
         
         /// <summary>
-        /// Passes the Results array on so the handler of ix can read the returned value.
+        /// Passes the Results array on so the handler of SendPictureMessageWithDynamicHeaderCompleted can read the returned value.
         /// </summary>
         private void OnSendPictureMessageWithDynamicHeaderOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.SendPictureMessageWithDynamicHeaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new SendPictureMessageWithDynamicHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageWithDynamicHeaderCompleted(this, new SendPictureMessageWithDynamicHeaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +510,9 @@ namespace Cyvonia.Common.Sms.SyvoZa {
         /// along so the returned value can be read.
         /// </summary>
         private void OnSendPictureMessageWithCustomNumberOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.SendPictureMessageWithCustomNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new SendPictureMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendPictureMessageWithCustomNumberCompleted(this, new SendPictureMessageWithCustomNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -2,11 +2,15 @@
 
 namespace Cyvonia.Common.Sms.SyvoZa {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        public event SendMultiplePictureMessagesCompletedEventHandler SendMultiplePictureMessagesCompleted;
+
+        public event SendMultiplePictureMessagesWithPIDCompletedEventHandler SendMultiplePictureMessagesWithPIDCompleted;
+
+        public event SendMultiplePictureMessagesWithDynamicHeaderCompletedEventHandler SendMultiplePictureMessagesWithDynamicHeaderCompleted;
+
+        public event SendMultiplePictureMessagesWithCustomNumberCompletedEventHandler SendMultiplePictureMessagesWithCustomNumberCompleted;
 
         public event GetByContactIdCompletedEventHandler GetByContactIdCompleted;
 
@@ -189,6 +193,13 @@ namespace Cyvonia.Common.Sms.SyvoZa {
                         password,
                         licenseKey,
                         groupId}, this.GetSubscriberGroupByIdInJsonOperationCompleted, userState);
+        }
+
+        private void OnGetSubscriberGroupByIdInJsonOperationCompleted(object arg) {
+            if ((this.GetSubscriberGroupByIdInJsonCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSubscriberGroupByIdInJsonCompleted(this, new GetSubscriberGroupByIdInJsonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

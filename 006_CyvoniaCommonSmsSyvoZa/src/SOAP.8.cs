@@ -5,10 +5,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void GetAllSubscriberGroupsInXMLAsync(string username, string password, string licenseKey, object userState) {

@@ -6,10 +6,6 @@ namespace Cyvonia.Common.Sms.SyvoZa {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_SoapServiceContract", Namespace="http://tempuri.org/")]
     public partial class SOAP : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetResponsesByReservedNumberOrShortCodeInJsonAsync(string username, string password, string licenseKey, string virtualNumberOrShortCode) {
             this.GetResponsesByReservedNumberOrShortCodeInJsonAsync(username, password, licenseKey, virtualNumberOrShortCode, null);

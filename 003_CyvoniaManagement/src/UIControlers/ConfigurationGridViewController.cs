@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Cyvonia.Common.Configuration;
 using System.Windows.Forms;
-using Cyvonia.Common.Manager;
 using System.Threading;
 
 namespace Cyvonia.Management.UIControlers
