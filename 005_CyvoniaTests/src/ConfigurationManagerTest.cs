@@ -53,6 +53,8 @@ namespace CyvoniaTests
 		[TestCleanup()]
 		public void MyTestCleanup()
 		{
+			if (Directory.Exists(ConfigurationManager.FilePath))
+				Directory.Delete(ConfigurationManager.FilePath, true);
 		}
 
 		[TestMethod]

@@ -22,6 +22,7 @@ namespace CyvoniaTests
 
 			Assert.AreEqual(3, File.ReadAllLines(Path.Combine(dir, "test.log")).Length);
 			Assert.AreEqual(1, File.ReadAllLines(Path.Combine(dir, "test.1.log")).Length);
+			Directory.Delete(dir, true);
 		}
 	}
 }

@@ -15,6 +15,12 @@ namespace CyvoniaTests
 			ConfigurationManager.FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 		}
 
+		[TestCleanup()]
+		public void MyTestCleanup()
+		{
+			Directory.Delete(ConfigurationManager.FilePath, true);
+		}
+
 		[TestMethod]
 		public void SavedOrganizationIsReadBackTest()
 		{

@@ -8,6 +8,8 @@ namespace Cyvonia.Management.UIForms
     using System;
     using System.Windows.Forms;
     using Cyvonia.Common.Configuration;
+    using Cyvonia.Common.Crm;
+    using Cyvonia.Common.Sms;
     using Cyvonia.Management.UIControlers;
 
     public class MainForm : Form
@@ -49,6 +51,8 @@ namespace Cyvonia.Management.UIForms
 
         private void RunWizard(Organization org)
         {
+            CrmConnectionOptions crmOptions = org.CrmConnectionOptions;
+            SmsConnectionOptions smsOptions = org.SmsConnectionOptions;
             // Each step stores what it tested on org; the customizations step reads the CRM
             // options that the connection step stored.
             if (this.ShowStep(new CyvoniaConnectionForm("Configure Cyvonia Account", WizardFormType.Next, org))
@@ -57,6 +61,13 @@ namespace Cyvonia.Management.UIForms
             {
                 ConfigurationManager.SetOrganization(org);
                 ConfigurationManager.Save();
+            }
+            else
+            {
+                // The steps store new options objects, so putting the old ones back undoes a
+                // cancelled edit.
+                org.CrmConnectionOptions = crmOptions;
+                org.SmsConnectionOptions = smsOptions;
             }
         }
 
