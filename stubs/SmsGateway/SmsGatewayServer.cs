@@ -5,7 +5,8 @@
  * MarkResponseAsReadByResponseId and IsUsernameAndPasswordValid; a wrong account gets a SOAP fault.
  * Sent messages and replies are kept in memory. By hand:
  *   GET /messages                                       sent messages, one a line: id, customIdentifier, mobile, text (tab separated)
- *   POST or GET /reply?messageId=N&mobile=...&text=...  a reply to message N (mobile defaults to N's), answered with its ResponseId;
+ *   POST or GET /reply?messageId=N&mobile=...&text=...  a reply to message N (mobile defaults to N's; without messageId a reply
+ *                                                       to no message), answered with its ResponseId;
  *                                                       GetAllNewResponses returns it until it is marked read
  *                                                       (a POST needs a Content-Length: curl -d '' '...')
  */
@@ -26,7 +27,7 @@ namespace SmsGateway
         private static readonly XNamespace Soap12 = "http://www.w3.org/2003/05/soap-envelope";
 
         /// <summary>XmlType namespace of the proxy's Response class: the fields of a reply are written in it.</summary>
-        private static readonly XNamespace DataNs = "https://api.boomcomms.com/2009/06/";
+        private static readonly XNamespace DataNs = "https://api.textgateway.example/2009/06/";
 
         private class Message
         {
@@ -120,7 +121,7 @@ namespace SmsGateway
         {
             string messageId = context.Request.QueryString["messageId"];
             Message original = messages.Find(m => m.Id.ToString() == messageId);
-            if (original == null)
+            if (original == null && messageId != null)
             {
                 Write(context.Response, 404, "text/plain", "no message " + messageId + "\n");
                 return;
@@ -129,7 +130,7 @@ namespace SmsGateway
             {
                 ResponseId = replies.Count + 1,
                 Original = original,
-                Mobile = context.Request.QueryString["mobile"] ?? original.Mobile,
+                Mobile = context.Request.QueryString["mobile"] ?? original.Mobile, // a reply without messageId answers no message
                 Text = context.Request.QueryString["text"],
                 Date = DateTime.Now
             };
@@ -161,17 +162,17 @@ namespace SmsGateway
             else if (op == "GetAllNewResponses")
             {
                 List<Reply> unread = replies.FindAll(r => r.IsNew);
-                if (arg("markAsRead") == "true")
-                    unread.ForEach(r => r.IsNew = false);
                 if (unread.Count > 0)
                     result = unread.Select(r => new XElement(ns + "Response",
-                        new XElement(DataNs + "OriginalMessageId", r.Original.Id),
-                        new XElement(DataNs + "OriginalMessageIdentifier", r.Original.CustomIdentifier),
+                        new XElement(DataNs + "OriginalMessageId", r.Original == null ? 0 : r.Original.Id),
+                        new XElement(DataNs + "OriginalMessageIdentifier", r.Original == null ? null : r.Original.CustomIdentifier),
                         new XElement(DataNs + "ResponseId", r.ResponseId),
                         new XElement(DataNs + "RecipientsMobileNumber", r.Mobile),
                         new XElement(DataNs + "Text", r.Text),
                         new XElement(DataNs + "IsNew", r.IsNew ? "true" : "false"),
                         new XElement(DataNs + "DateOfResponse", XmlConvert.ToString(r.Date, XmlDateTimeSerializationMode.Local)))).ToList();
+                if (arg("markAsRead") == "true")
+                    unread.ForEach(r => r.IsNew = false);
             }
             else if (op == "MarkResponseAsReadByResponseId")
             {

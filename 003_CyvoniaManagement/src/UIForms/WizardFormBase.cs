@@ -6,7 +6,6 @@
 namespace Cyvonia.Management.UIForms
 {
     using System;
-    using System.Drawing;
     using System.Windows.Forms;
     using Cyvonia.Common.Configuration;
 
@@ -29,6 +28,7 @@ namespace Cyvonia.Management.UIForms
         protected Organization org;
         private WizardFormType type;
         private Panel panelHeader;
+        private FlowLayoutPanel panelButtons;
         private Button buttonNext;
         private Button buttonCancel;
 
@@ -60,11 +60,13 @@ namespace Cyvonia.Management.UIForms
         private void InitializeComponent()
         {
             this.panelHeader = new System.Windows.Forms.Panel();
+            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
             this.labelStepTitle = new System.Windows.Forms.Label();
             this.labelSubTitle = new System.Windows.Forms.Label();
             this.buttonNext = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.panelHeader.SuspendLayout();
+            this.panelButtons.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelHeader
@@ -86,34 +88,37 @@ namespace Cyvonia.Management.UIForms
             this.labelSubTitle.AutoSize = true;
             this.labelSubTitle.Location = new System.Drawing.Point(24, 34);
             // 
+            // panelButtons
+            // 
+            this.panelButtons.Controls.Add(this.buttonCancel);
+            this.panelButtons.Controls.Add(this.buttonNext);
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelButtons.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.panelButtons.Padding = new System.Windows.Forms.Padding(0, 0, 9, 0);
+            this.panelButtons.Size = new System.Drawing.Size(595, 40);
+            // 
             // buttonNext
             // 
-            this.buttonNext.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.buttonNext.Location = new System.Drawing.Point(427, 421);
-            this.buttonNext.Size = new System.Drawing.Size(75, 23);
             this.buttonNext.Text = "Next";
             this.buttonNext.Click += new System.EventHandler(this.buttonNext_Click);
             // 
             // buttonCancel
             // 
-            this.buttonCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Location = new System.Drawing.Point(508, 421);
-            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
             this.buttonCancel.Text = "Cancel";
             // 
             // WizardFormBase
             // 
             this.ClientSize = new System.Drawing.Size(595, 456);
             this.Controls.Add(this.panelHeader);
-            this.Controls.Add(this.buttonNext);
-            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.panelButtons);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.panelHeader.ResumeLayout(false);
             this.panelHeader.PerformLayout();
+            this.panelButtons.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }
