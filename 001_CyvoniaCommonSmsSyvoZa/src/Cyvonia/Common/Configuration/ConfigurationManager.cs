@@ -107,6 +107,7 @@ namespace Cyvonia.Common.Configuration
                 watcher = new FileSystemWatcher(FilePath, FileName);
                 watcher.Changed += new FileSystemEventHandler(FileModified);
                 watcher.Created += new FileSystemEventHandler(FileModified);
+                watcher.Deleted += new FileSystemEventHandler(FileModified);
                 watcher.Renamed += new RenamedEventHandler(FileModified);
                 watcher.EnableRaisingEvents = true;
             }
