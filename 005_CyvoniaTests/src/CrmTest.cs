@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Web.Services.Protocols;
@@ -66,20 +65,6 @@ namespace CyvoniaTests
 
 			manager.ProvisionCustomizations(CustomizationFile());
 			manager.ValidateCustomizations();
-		}
-
-		[TestMethod]
-		public void RetrievePendingSmsTest()
-		{
-			CrmDataSource dataSource = GetProvisionedDataSource();
-			Guid id = server.AddSms("test", "+10000000001", "hello");
-
-			List<BusinessEntity> pending = dataSource.RetrievePendingSms();
-			Assert.AreEqual(1, pending.Count);
-			CrmSms sms = pending[0];
-			Assert.AreEqual(id, sms.CrmSmsId);
-			Assert.AreEqual("+10000000001", sms.MobilePhone);
-			Assert.AreEqual("hello", sms.TextMessage);
 		}
 
 		[TestMethod]

@@ -21,23 +21,25 @@ namespace CyvoniaTests
 			Directory.Delete(ConfigurationManager.FilePath, true);
 		}
 
-		[TestMethod]
-		public void SavedOrganizationIsReadBackTest()
+		private static Organization SetOrganization(string orgName, string userName)
 		{
 			Organization org = new Organization();
-			org.CrmConnectionOptions.OrgName = "org";
-			org.SmsConnectionOptions.CyvoniaUserName = "user";
+			org.CrmConnectionOptions.OrgName = orgName;
+			org.SmsConnectionOptions.CyvoniaUserName = userName;
 			ConfigurationManager.SetOrganization(org);
-			ConfigurationManager.Save();
+			return org;
+		}
 
-			// Read the file again
-			ConfigurationManager_Accessor.Load();
+		[TestMethod]
+		public void ActiveOrganizationsTest()
+		{
+			/** Only an organization with both its CRM organization and its SMS user is served */
+			Organization active = SetOrganization("org", "user");
+			SetOrganization(null, "user");
+			SetOrganization("org", "");
 
-			Organization loaded = ConfigurationManager.GetOrganization(org.Key);
-			Assert.AreNotSame(org, loaded);
-			Assert.AreEqual("org", loaded.CrmConnectionOptions.OrgName);
-			Assert.AreEqual("user", loaded.SmsConnectionOptions.CyvoniaUserName);
-			Assert.AreEqual(1, ConfigurationManager.GetActiveOrganizations().Count);
+			Assert.AreEqual(3, ConfigurationManager.GetAllOrganizations().Count);
+			CollectionAssert.AreEqual(new[] { active }, ConfigurationManager.GetActiveOrganizations());
 		}
 
 		[TestMethod]

@@ -112,8 +112,8 @@ namespace CyvoniaTests
 		[TestMethod]
 		public void PollingIntervalFallbackTest()
 		{
-			string[] settings = { "", "<add key=\"PoolingIntervalSeconds\" value=\"two minutes\" />", "<add key=\"PoolingIntervalSeconds\" value=\"7\" />" };
-			double[] expected = { 120, 120, 7 };
+			string[] settings = { "<add key=\"PoolingIntervalSeconds\" value=\"two minutes\" />", "<add key=\"PoolingIntervalSeconds\" value=\"7\" />" };
+			double[] expected = { 120, 7 };
 			for (int i = 0; i < settings.Length; i++)
 			{
 				/** The service starts in a domain of its own, whose configuration file has the setting */

@@ -5,7 +5,8 @@ namespace Cyvonia.Common.Tracing
 {
     /// <summary>
     /// Writes the trace to the system event log under the service's own source (the service
-    /// installer registers it). Where there is no event log, as under Mono, the entries go nowhere.
+    /// installer registers it). Mono keeps the event log in files when MONO_EVENTLOG_TYPE=local:<folder>
+    /// is set; without it the entries go nowhere.
     /// A filter set in the config (e.g. EventTypeFilter Warning) applies to the trace events.
     /// </summary>
     public class CyvoniaEventLogListener : TraceListener
