@@ -1,9 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.Net;
-using System.Net.Security;
-using System.Security.Cryptography.X509Certificates;
 using System.Web.Services.Protocols;
+using Cyvonia.Common.Crm;
 using Cyvonia.Common.Sms.SyvoZa;
 
 namespace Cyvonia.Common.Sms
@@ -63,17 +62,12 @@ namespace Cyvonia.Common.Sms
         public static SOAP12 CreateService(SmsConnectionOptions options)
         {
             if (options.UseHttps)
-                ServicePointManager.ServerCertificateValidationCallback = TrustAllCertificateCallback;
+                ServicePointManager.ServerCertificateValidationCallback = CrmConnection.TrustAllCertificateCallback;
 
             SOAP12 service = new SOAP12();
             service.Url = options.GetSyvoZaUrl();
             service.Credentials = options.GetCyvoniaCredentials();
             return service;
-        }
-
-        public static bool TrustAllCertificateCallback(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors errors)
-        {
-            return true;
         }
     }
 }
