@@ -35,7 +35,7 @@ namespace Cyvonia.Common.Sms
             }
             catch (SoapException e)
             {
-                Trace.TraceError("Error sending SMS {0}. {1} \n {2}", crmId, e.Detail.InnerText, e.StackTrace);
+                Trace.TraceError("Error sending SMS {0}. {1} \n {2}", crmId, e.Detail != null ? e.Detail.InnerText : e.Message, e.StackTrace);
                 throw;
             }
         }
@@ -54,7 +54,7 @@ namespace Cyvonia.Common.Sms
             catch (SoapException e)
             {
                 Trace.TraceError("Error retrieving sms responses for {0}. {1} \n {2}",
-                    connection.CyvoniaUserName, e.Detail.InnerText, e.StackTrace);
+                    connection.CyvoniaUserName, e.Detail != null ? e.Detail.InnerText : e.Message, e.StackTrace);
                 throw;
             }
         }
@@ -71,7 +71,7 @@ namespace Cyvonia.Common.Sms
             }
             catch (SoapException e)
             {
-                Trace.TraceError("Error marking response as read id={0}. {1} \n {2}", responseId, e.Detail.InnerText, e.StackTrace);
+                Trace.TraceError("Error marking response as read id={0}. {1} \n {2}", responseId, e.Detail != null ? e.Detail.InnerText : e.Message, e.StackTrace);
                 throw;
             }
         }
