@@ -59,12 +59,14 @@ namespace Cyvonia.Management.UIForms
                 if(loading.Result.Error != null)
                 {
                     ExceptionBox.Show(this, loading.Result.Error);
+                    loading.Dispose();
                     return false;
                 } else
                 {
                     // This is written only after a successful test, so the customizations step
                     // gets options that have connected at least once.
                     this.org.CrmConnectionOptions = this.logonControlCrm.Options;
+                    loading.Dispose();
                 }
             }
             return true;
