@@ -50,21 +50,24 @@ namespace Cyvonia.Management.UIForms
         {
             if ((wizardButtonType == WizardButtonType.Next) || (wizardButtonType == WizardButtonType.Finish))
             {
-                FormLoading loading = new FormLoading("Validating Cyvonia Connection...");
-                loading.Worker.DoWork += new DoWorkEventHandler(this.TestConnection);
-                // The options are read here on the UI thread and passed as the worker argument, so
-                // TestConnection never touches the control itself.
-                loading.Worker.RunWorkerAsync(this.cyvoniaLogonControl.Options);
-                loading.ShowDialog();
-                if (loading.Result.Error != null)
+                using (FormLoading loading = new FormLoading("Validating Cyvonia Connection..."))
                 {
-                    ExceptionBox.Show(this, loading.Result.Error);
-                    // On failure the organization keeps its previous SMS options.
-                    return false;
-                }
-                else
-                {
-                    this.org.SmsConnectionOptions = this.cyvoniaLogonControl.Options;
+                    loading.Worker.DoWork += new DoWorkEventHandler(this.TestConnection);
+                    // The options are read here on the UI thread and passed as the worker argument, so
+                    // TestConnection never touches the control itself.
+                    loading.Worker.RunWorkerAsync(this.cyvoniaLogonControl.Options);
+                    loading.ShowDialog();
+                    loading.Worker.Dispose();
+                    if (loading.Result.Error != null)
+                    {
+                        ExceptionBox.Show(this, loading.Result.Error);
+                        // On failure the organization keeps its previous SMS options.
+                        return false;
+                    }
+                    else
+                    {
+                        this.org.SmsConnectionOptions = this.cyvoniaLogonControl.Options;
+                    }
                 }
             }
             return true;
