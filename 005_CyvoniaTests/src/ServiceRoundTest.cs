@@ -85,6 +85,26 @@ namespace CyvoniaTests
 		}
 
 		[TestMethod]
+		public void MoreThanSixtyFourWorkersRoundTest()
+		{
+			SaveOrganization("test");
+			/** 32 more active organizations with no server addresses: 66 workers in one round */
+			for (int i = 0; i < 32; i++)
+			{
+				Organization org = new Organization();
+				org.CrmConnectionOptions.OrgName = "other" + i;
+				org.SmsConnectionOptions.CyvoniaUserName = "other";
+				ConfigurationManager.SetOrganization(org);
+			}
+			ConfigurationManager.Save();
+			crm.AddSms("test", "+10000000001", "hello");
+
+			ThreadManager.DoWork();
+
+			StringAssert.Contains(Records(), "cyv_deliverystatus=2");
+		}
+
+		[TestMethod]
 		public void FailedSendLeavesPendingTest()
 		{
 			SaveOrganization("wrong");

@@ -41,6 +41,11 @@ namespace SyvoZa.Threading
 
             // With three organizations there are six slots: send events at 0 to 2 and receive
             // events at 3 to 5, so organization i uses slots i and i + 3.
+            if (doneEvents != null)
+                foreach (ManualResetEvent oldEvent in doneEvents)
+                    if (oldEvent != null)
+                        oldEvent.Close();
+
             doneEvents = new ManualResetEvent[orgs.Count * 2];
 
             for(int i = 0; i< orgs.Count; i++)
@@ -87,14 +92,15 @@ namespace SyvoZa.Threading
             }
 
 
-            // With no organizations the array is empty. The wait is skipped because WaitAll
-            // rejects an empty array.
+            // With no organizations the array is empty and the wait is skipped. Each event is
+            // waited on in turn, since WaitAll accepts at most 64 handles.
             Trace.TraceInformation("Entering on wait for thread workers completition. Number of workers {0} ", doneEvents.Length);
 
             // Wait for workers to finish
             
             if (orgs.Count > 0)
-                WaitHandle.WaitAll(doneEvents);
+                foreach (ManualResetEvent doneEvent in doneEvents)
+                    doneEvent.WaitOne();
 
             Trace.TraceInformation("Exiting wait for thread workers completition. Number of workers completed {0} ", doneEvents.Length);
         }
