@@ -79,8 +79,10 @@ namespace Cyvonia.Management.UIForms
                 if (loading.Result.Error != null)
                 {
                     ExceptionBox.Show(this, loading.Result.Error);
+                    loading.Dispose();
                     return false;
                 }
+                loading.Dispose();
             }
             return true;
         }
