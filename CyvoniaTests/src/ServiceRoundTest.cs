@@ -49,7 +49,7 @@ namespace CyvoniaTests
 			org.SmsConnectionOptions.CyvoniaUserName = "test";
 			org.SmsConnectionOptions.CyvoniaPassword = smsPassword;
 			new CustomizationsManager(new CrmConnection(org.CrmConnectionOptions)).ProvisionCustomizations(
-				Path.Combine(Path.GetDirectoryName(source), "..", "..", "003_CyvoniaManagement", "Customizations", "CyvoniaSmsEntity.xml"));
+				Path.Combine(Path.GetDirectoryName(source), "..", "..", "Cyvonia.Management", "Customizations", "CyvoniaSmsEntity.xml"));
 			ConfigurationManager.SetOrganization(org);
 			ConfigurationManager.Save();
 		}

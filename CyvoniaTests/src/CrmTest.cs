@@ -40,7 +40,7 @@ namespace CyvoniaTests
 		/** The management application's customization file, found from this source file */
 		private static string CustomizationFile([CallerFilePath] string source = null)
 		{
-			return Path.Combine(Path.GetDirectoryName(source), "..", "..", "003_CyvoniaManagement", "Customizations", "CyvoniaSmsEntity.xml");
+			return Path.Combine(Path.GetDirectoryName(source), "..", "..", "Cyvonia.Management", "Customizations", "CyvoniaSmsEntity.xml");
 		}
 
 		private static CrmDataSource GetProvisionedDataSource()
