@@ -47,8 +47,7 @@ namespace SyvoZa.Threading
             //start worker threads
             ServiceStarted = true;
 
-            ThreadStart service = new ThreadStart(this.Service);
-            MainServiceThread = new Thread(service);
+            MainServiceThread = new Thread(new ThreadStart(this.Service));
 
             MainServiceThread.Start();
 
@@ -85,8 +84,7 @@ namespace SyvoZa.Threading
 
                 ThreadManager.DoWork();
 
-                DateTime t1 = DateTime.Now;
-                TimeSpan elapsed = t1 - t0;
+                TimeSpan elapsed = DateTime.Now - t0;
 
                 Trace.TraceInformation("Finished processing round");
 
