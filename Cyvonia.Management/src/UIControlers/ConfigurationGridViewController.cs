@@ -27,17 +27,17 @@ namespace Cyvonia.Management.UIControlers
 			}
 			grid.Columns.Add("Org", "Org");
 			grid.Columns["Org"].Visible = false;
-			PopulateColumns();
+			PopulateRows();
 			ConfigurationManager.OnConfigurationChange += new ConfigurationChangeEventHandler(ConfigurationManager_OnConfigurationChange);
 		}
 
-		private void PopulateColumns()
+		private void PopulateRows()
 		{
 			if (grid.InvokeRequired)
 			{
 				grid.Invoke(new ThreadStart(() =>
 				{
-					PopulateColumns();
+					PopulateRows();
 				}));
 			}
 			else
@@ -56,7 +56,7 @@ namespace Cyvonia.Management.UIControlers
 
 		private void ConfigurationManager_OnConfigurationChange()
 		{
-			PopulateColumns();
+			PopulateRows();
 		}
 
 		public Organization GetSelected()

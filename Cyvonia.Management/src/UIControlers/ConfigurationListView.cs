@@ -20,18 +20,18 @@ namespace Cyvonia.Management.UIControlers
             foreach (string col in cols)
                 lv.Columns.Add(col);
 
-            PopulateColumns();
+            PopulateRows();
             ConfigurationManager.OnConfigurationChange += new ConfigurationChangeEventHandler(ConfigurationManager_OnConfigurationChange);
         }
 
-        private void PopulateColumns()
+        private void PopulateRows()
         {
             //populate on UI thread, if required  
             if (lv.InvokeRequired)
                 lv.Invoke(new ThreadStart(delegate
                 {
 
-                    PopulateColumns();
+                    PopulateRows();
                 }));
             else
             {
@@ -52,7 +52,7 @@ namespace Cyvonia.Management.UIControlers
 
         private void ConfigurationManager_OnConfigurationChange()
         {
-            PopulateColumns();
+            PopulateRows();
         }
     }
 }
