@@ -1,9 +1,11 @@
 /*
- * Runs the polling loop as a plain process rather than through the service host. The main thread
- * then blocks forever while the loop thread works.
+ * Started by the service control manager, hands the SyvoZa service to the service host. Otherwise
+ * (a console, or Mono, where no process reports itself interactive) runs the polling loop as a plain
+ * process; the main thread then blocks forever while the loop thread works.
  */
 #region Using Directives
 
+using System;
 using System.ServiceProcess;
 using System.Threading;
 using SyvoZa.Threading;
@@ -21,6 +23,11 @@ namespace SyvoZa
         /// </summary>
         static void Main()
         {
+            if (!Environment.UserInteractive && Environment.OSVersion.Platform != PlatformID.Unix)
+            {
+                ServiceBase.Run(new SyvoZa());
+                return;
+            }
             ServiceManager service = new ServiceManager();
             service.StartService();
             Thread.Sleep(-1);
